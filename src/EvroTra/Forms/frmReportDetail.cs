@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using SelraVia.Models.JsonReturnModels;
+using MesajPaneli.Models.JsonReturnModels;
 using EvroTra.Business;
 using EvroTra.Types;
 
