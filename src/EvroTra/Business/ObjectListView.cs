@@ -12,7 +12,7 @@ namespace EvroTra.Business
             {
                 new OLVColumn { Text = "Referans No", AspectName = "id", Hyperlink = true, Width = 100 },
                 new OLVColumn { Text = "Başlık", AspectName = "baslik", Width = 120 },
-                new OLVColumn { Text = "Tarih", AspectName = "tarih", Width = 150 },
+                new OLVColumn { Text = "Tarih", AspectName = "tarih", Width = 170 },
                 new OLVColumn { Text = "Adet", AspectName = "adet", Width = 60 }
             });
         }
