@@ -28,7 +28,8 @@ namespace EvroTra.Tests
             frmMain main = Ui.Wait<frmMain>();
             Assert.False(login.Visible);
             Assert.Equal(mains + 1, Ui.Count<frmMain>());
-            var hesap = Ui.Demo().DoPost("https://api.smsgateway.example/json_api/login/", true, true).userData;
+            new UserLogin().TryLogin("demo", "demo123", out _, out var girisVerisi);
+            var hesap = girisVerisi.userData;
             Assert.Equal(hesap.orjinli.ToString(), main.Controls["txtKalanBaslikliMesajSayisi"].Text);
             Assert.Equal(hesap.sistem_kredi.ToString(), main.Controls["txtKalanNumerikMesajSayisi"].Text);
         }
