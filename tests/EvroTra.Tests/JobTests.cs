@@ -88,7 +88,7 @@ namespace EvroTra.Tests
         {
             Task yenile = Ui.Do(() => Ui.Click(main, "btnYenile"));
             Assert.Equal("Lütfen geçerli bir referans no girin.", Ui.Answer(DialogResult.OK));
-            yenile.Wait();
+            Assert.True(yenile.Wait(10000), "Yenile listeyi açmadı.");
             return (FastObjectListView)main.Controls["fastObjectListView1"];
         }
 
@@ -121,6 +121,10 @@ namespace EvroTra.Tests
             Assert.Equal(refNo, detay.Controls["txtRefNo"].Text);
             detay.Invoke((MethodInvoker)detay.Close);
             yenile.Wait();
+
+            // Emptied again, the box lists the sendings instead of reopening the last detail.
+            Ui.Do(() => main.Controls["txtYeniRefNo"].Text = "").Wait();
+            Assert.Contains(refNo, List(main).Items.Cast<ListViewItem>().Select(i => i.Text));
         }
 
         [Fact]

@@ -213,13 +213,13 @@ namespace EvroTra.Forms
         {
             this.Invoke((MethodInvoker)delegate()
             {
+                MesajPaneli.msgData.Clear();
+                MesajPaneli.refno = txtYeniRefNo.Text;
                 if (txtYeniRefNo.Text.Length==0)
                 {
                     MessageBox.Show("Lütfen geçerli bir referans no girin.", "Bilgi");
                     return;
                 }
-                MesajPaneli.msgData.Clear();
-                MesajPaneli.refno = txtYeniRefNo.Text;
             });
 
             ReturnValue ReportList = DoPost.GetReport(MesajPaneli);
