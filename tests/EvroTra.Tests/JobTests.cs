@@ -83,6 +83,28 @@ namespace EvroTra.Tests
             Assert.Equal(kalan, main.Controls["txtKalanBaslikliMesajSayisi"].Text);
         }
 
+        [Fact]
+        public void Send_GatewayErrorIsNotShownAsDone()
+        {
+            frmMain main = Ui.OpenMain("05321234567\tMerhaba");
+            string kalan = main.Controls["txtKalanBaslikliMesajSayisi"].Text;
+            string gateway = Environment.GetEnvironmentVariable("SMSGATEWAY_URL");
+            Environment.SetEnvironmentVariable("SMSGATEWAY_URL", "http://127.0.0.1:9/");
+            try
+            {
+                Task gonder = Ui.Do(() => { ((ComboBox)main.Controls["cmbMessageColumn"]).SelectedItem = "B"; Ui.Click(main, "btnGonder"); });
+                Ui.Answer(DialogResult.Yes);
+                Assert.NotEqual("İşlem tamamlanmıştır.", Ui.Answer(DialogResult.OK));
+                gonder.Wait();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SMSGATEWAY_URL", gateway);
+            }
+            Assert.Equal("", main.Controls["txtRefNo"].Text);
+            Assert.Equal(kalan, main.Controls["txtKalanBaslikliMesajSayisi"].Text);
+        }
+
         // Yenile with the ref no box empty: the warning, then the account's sendings in the list.
         static FastObjectListView List(frmMain main)
         {

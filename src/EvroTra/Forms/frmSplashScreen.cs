@@ -193,6 +193,12 @@ namespace EvroTra.Forms
                     Close();
                     return;
                 }
+                if (!SendData.status)
+                {
+                    MessageBox.Show(SendData.error, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    Close();
+                    return;
+                }
                 if (SendData.type == "Numeric")
                 {
                     LoginData.userData.sistem_kredi = Convert.ToInt32(SendData.credits);
