@@ -71,9 +71,12 @@ namespace EvroTra.Tests
 
         public static int Count<T>() => Forms().OfType<T>().Count();
 
+        // Mono shows a form before its Load has run, and sets is_loaded after it.
+        static readonly FieldInfo Loaded = typeof(Form).GetField("is_loaded", BindingFlags.NonPublic | BindingFlags.Instance);
+
         static Form[] Forms()
         {
-            try { return Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray(); }
+            try { return Application.OpenForms.Cast<Form>().Where(f => f.Visible && (bool)Loaded.GetValue(f)).ToArray(); }
             catch (InvalidOperationException) { return new Form[0]; }
         }
 
