@@ -70,39 +70,40 @@ namespace EvroTra.Tests
             Assert.Equal("Sayın Ali, hoş geldiniz.", gonderim.mesaj);
         }
 
+        // Gönder from column B that stops with an error box: its text; no ref no, the balance as it was.
+        static string SendStopped(frmMain main)
+        {
+            string kalan = main.Controls["txtKalanBaslikliMesajSayisi"].Text;
+            Task gonder = Ui.Do(() => { ((ComboBox)main.Controls["cmbMessageColumn"]).SelectedItem = "B"; Ui.Click(main, "btnGonder"); });
+            Ui.Answer(DialogResult.Yes);
+            string hata = Ui.Answer(DialogResult.OK);
+            gonder.Wait();
+            Assert.Equal("", main.Controls["txtRefNo"].Text);
+            Assert.Equal(kalan, main.Controls["txtKalanBaslikliMesajSayisi"].Text);
+            return hata;
+        }
+
         [Fact]
         public void Send_EmptyMessageCellStopsTheSend()
         {
             frmMain main = Ui.OpenMain("05321234567\tMerhaba", "05327654321\t");
-            string kalan = main.Controls["txtKalanBaslikliMesajSayisi"].Text;
-            Task gonder = Ui.Do(() => { ((ComboBox)main.Controls["cmbMessageColumn"]).SelectedItem = "B"; Ui.Click(main, "btnGonder"); });
-            Ui.Answer(DialogResult.Yes);
-            Assert.Equal("Mesaj içeriğini boş geçemezsiniz. Satır: 2", Ui.Answer(DialogResult.OK));
-            gonder.Wait();
-            Assert.Equal("", main.Controls["txtRefNo"].Text);
-            Assert.Equal(kalan, main.Controls["txtKalanBaslikliMesajSayisi"].Text);
+            Assert.Equal("Mesaj içeriğini boş geçemezsiniz. Satır: 2", SendStopped(main));
         }
 
         [Fact]
         public void Send_GatewayErrorIsNotShownAsDone()
         {
             frmMain main = Ui.OpenMain("05321234567\tMerhaba");
-            string kalan = main.Controls["txtKalanBaslikliMesajSayisi"].Text;
             string gateway = Environment.GetEnvironmentVariable("SMSGATEWAY_URL");
             Environment.SetEnvironmentVariable("SMSGATEWAY_URL", "http://127.0.0.1:9/");
             try
             {
-                Task gonder = Ui.Do(() => { ((ComboBox)main.Controls["cmbMessageColumn"]).SelectedItem = "B"; Ui.Click(main, "btnGonder"); });
-                Ui.Answer(DialogResult.Yes);
-                Assert.NotEqual("İşlem tamamlanmıştır.", Ui.Answer(DialogResult.OK));
-                gonder.Wait();
+                Assert.NotEqual("İşlem tamamlanmıştır.", SendStopped(main));
             }
             finally
             {
                 Environment.SetEnvironmentVariable("SMSGATEWAY_URL", gateway);
             }
-            Assert.Equal("", main.Controls["txtRefNo"].Text);
-            Assert.Equal(kalan, main.Controls["txtKalanBaslikliMesajSayisi"].Text);
         }
 
         // Yenile with the ref no box empty: the warning, then the account's sendings in the list.
