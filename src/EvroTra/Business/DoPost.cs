@@ -14,47 +14,44 @@ namespace EvroTra.Business
             int Count = 0;
             Error = false;
 
-            foreach (var VARIABLE in MesajPaneli.msgData)
+            foreach (var data in MesajPaneli.msgData)
             {
-                int msgLenght = VARIABLE.msg.Length;
-                if (VARIABLE.msg.Length <= 160)
+                int msgLength = data.msg.Length;
+                if (data.msg.Length <= 160)
                 {
                     Count = Count + 1;
                 }
-                else if (VARIABLE.msg.Length > 160)
+                else if (data.msg.Length > 160)
                 {
-                    double v = Convert.ToDouble(msgLenght)/153;
+                    double v = Convert.ToDouble(msgLength)/153;
                     v = Math.Ceiling(v);
                     Count = Count + Convert.ToInt32(v);
                 }
             }
             int kredi;
-            string hhtyp;
+            string krediTipi;
 
             if (Functions.isInteger(MesajPaneli.msgBaslik))
             {
                 kredi = LoginData.userData.sistem_kredi - Count;
-                hhtyp = "Başlıksız sistem";
+                krediTipi = "Başlıksız sistem";
             }
             else
             {
                 kredi = LoginData.userData.orjinli - Count;
-                hhtyp = "Başlıklı";
+                krediTipi = "Başlıklı";
             }
             if (kredi < 0)
             {
-                MessageBox.Show(hhtyp + " krediniz yetersizdir. İşlem iptal edildi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(krediTipi + " krediniz yetersizdir. İşlem iptal edildi.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 Error = true;
-                ReturnValue data1 = new ReturnValue();
-                return data1;
+                return new ReturnValue();
             }
-            ReturnValue data = MesajPaneli.DoPost("https://api.smsgateway.example/json_api/", true, true);
-            return data;
+            return MesajPaneli.DoPost("https://api.smsgateway.example/json_api/", true, true);
         }
         public static ReturnValue GetReport(smsData MesajPaneli)
         {
-            ReturnValue data = MesajPaneli.DoPost("https://api.smsgateway.example/json_api/report/", true, true);
-            return data;
+            return MesajPaneli.DoPost("https://api.smsgateway.example/json_api/report/", true, true);
         }
     }
 }
