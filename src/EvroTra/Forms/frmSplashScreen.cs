@@ -45,7 +45,7 @@ namespace EvroTra.Forms
 
         private void frmSplashScreen_Load(object sender, EventArgs e)
         {
-            Thread t1 = new Thread(delegate ()
+            Thread tryLogin = new Thread(delegate ()
             {
                 TryLogin();
             });
@@ -58,14 +58,14 @@ namespace EvroTra.Forms
             {
                 ObjListYenile();
             });
-            Thread reportDetail = new Thread((delegate()
+            Thread reportDetail = new Thread(delegate()
             {
                 ReportDetail();
-            }));
+            });
             switch (Operation)
             {
                 case "Login":
-                    t1.Start();
+                    tryLogin.Start();
                     break;
                 case "SendMessage":
                     sendMessage.Start();
@@ -81,9 +81,9 @@ namespace EvroTra.Forms
 
         private void TryLogin()
         {
-            var error = "";
+            string error;
             UserLogin userLogin = new UserLogin();
-            ReturnValue LoginData = new ReturnValue();
+            ReturnValue LoginData;
             var result = userLogin.TryLogin( KullaniciAdi, Sifre, out error, out LoginData);
             if (result)
             {
@@ -130,7 +130,7 @@ namespace EvroTra.Forms
             try
             {
                 string Column="";
-                string TeleponColumn = cmbCepTelefonu.SelectedItem.ToString();
+                string TelefonColumn = cmbCepTelefonu.SelectedItem.ToString();
 
                 if (rbSutunlardaBulunanMesajlar.Checked)
                 {
@@ -139,7 +139,7 @@ namespace EvroTra.Forms
                 for (; satir <= RowCount; )
                 {
                     
-                    string numara = Convert.ToString(activeSheet.get_Range(TeleponColumn + satir).Value);
+                    string numara = Convert.ToString(activeSheet.get_Range(TelefonColumn + satir).Value);
                     numara = PhoneNumberValidate.Validate(numara);
                     if (rbSutunlardaBulunanMesajlar.Checked)
                     {
@@ -182,10 +182,8 @@ namespace EvroTra.Forms
                 return;
             }
 
-            ReturnValue SendData = new ReturnValue();
-
             bool Error;
-            SendData = DoPost.CheckCreditsAndSendMessages(MesajPaneli,LoginData,out Error);
+            ReturnValue SendData = DoPost.CheckCreditsAndSendMessages(MesajPaneli,LoginData,out Error);
             this.Invoke((MethodInvoker)delegate ()
             {
                 if (Error)
