@@ -52,7 +52,7 @@ namespace EvroTra.Business
                     }
                 }
 
-                if (error == true)
+                if (error)
                 {
                     Number = "HATA";
                 }
